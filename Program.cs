@@ -15,6 +15,7 @@ foreach (var click in args)
     {
         "play" => mainMenu.PlayGame,
         "quit" => mainMenu.QuitGame,
+        "pause" => pauseMenu.Pause,
         "resume" => pauseMenu.Resume,
         "restart" => pauseMenu.Restart,
         "menu" => pauseMenu.Quit,
@@ -32,5 +33,5 @@ foreach (var click in args)
         break;
     }
     var shown = pauseMenu.pauseMenuUI.activeSelf ? "shown" : "hidden";
-    Console.WriteLine($"{click}: scene {SceneManager.GetActiveScene().name}, time scale {Time.timeScale}, pause menu {shown}");
+    Console.WriteLine($"{click}: scene {SceneManager.GetActiveScene().name ?? "none"}, time scale {Time.timeScale}, pause menu {shown}");
 }

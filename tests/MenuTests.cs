@@ -22,10 +22,12 @@ public class MenuTests
     }
 
     [Fact]
-    public void ResumeHidesTheMenuAndUnfreezesTime()
+    public void PauseShowsTheMenuAndResumeHidesIt()
     {
         var menu = new PauseMenu { pauseMenuUI = new GameObject() };
-        Time.timeScale = 0f;
+        menu.Pause();
+        Assert.True(menu.pauseMenuUI.activeSelf);
+        Assert.Equal(0f, Time.timeScale);
         menu.Resume();
         Assert.False(menu.pauseMenuUI.activeSelf);
         Assert.Equal(1f, Time.timeScale);
